@@ -13,6 +13,7 @@ using System.Xml;
 
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
+using Core = Ramco.VW.RT.Web.Core;
 
 #endregion
 
