@@ -32,11 +32,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oCtrl = null;
 
 
 
-                return oCtrl;
+                return null;
             }
             catch (Exception exp)
             {
@@ -54,9 +53,8 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
 
-                return sValue;
+                return "";
             }
             catch (Exception exp)
             {
@@ -98,9 +96,8 @@ namespace PaymentScreens
         {
             try
             {
-                IGlobalVariable objSessVar = null;
 
-                return objSessVar;
+                return null;
             }
             catch (Exception exp)
             {
@@ -118,8 +115,7 @@ namespace PaymentScreens
             try
             {
                 // Returning true lets the task continue.
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -150,9 +146,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -164,10 +159,9 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -251,8 +245,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sTargetURL = string.Empty;
-                return sTargetURL;
+                return string.Empty;
             }
             catch (Exception exp)
             {
@@ -282,7 +275,6 @@ namespace PaymentScreens
         {
             try
             {
-                object objContextValue = new object();
 
                 return true;
             }
@@ -303,10 +295,9 @@ namespace PaymentScreens
         /// </summary>
         public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -318,10 +309,9 @@ namespace PaymentScreens
         /// </summary>
         public bool Constructor_Start(ref Hashtable htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -334,10 +324,9 @@ namespace PaymentScreens
         /// </summary>
         public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -346,10 +335,9 @@ namespace PaymentScreens
         }
         public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -361,10 +349,9 @@ namespace PaymentScreens
         /// </summary>
         public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -373,10 +360,9 @@ namespace PaymentScreens
         }
         public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -388,10 +374,9 @@ namespace PaymentScreens
         /// </summary>
         public bool Constructor_End(ref Dictionary<string, object> htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -400,10 +385,9 @@ namespace PaymentScreens
         }
         public bool Constructor_End(ref Hashtable htContextItems)
         {
-            bool returnValue = true;
             try
             {
-                return returnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -677,11 +661,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oCtrl = null;
 
 
 
-                return oCtrl;
+                return null;
             }
             catch (Exception exp)
             {
@@ -693,11 +676,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oCtrl = null;
 
 
 
-                return oCtrl;
+                return null;
             }
             catch (Exception exp)
             {
@@ -709,11 +691,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oCtrl = null;
 
 
 
-                return oCtrl;
+                return null;
             }
             catch (Exception exp)
             {
@@ -725,11 +706,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oCtrl = null;
 
 
 
-                return oCtrl;
+                return null;
             }
             catch (Exception exp)
             {
@@ -741,11 +721,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oCtrl = null;
 
 
 
-                return oCtrl;
+                return null;
             }
             catch (Exception exp)
             {
@@ -757,11 +736,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oCtrl = null;
 
 
 
-                return oCtrl;
+                return null;
             }
             catch (Exception exp)
             {
@@ -777,9 +755,8 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
 
-                return sValue;
+                return "";
             }
             catch (Exception exp)
             {
@@ -791,9 +768,8 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
 
-                return sValue;
+                return "";
             }
             catch (Exception exp)
             {
@@ -805,9 +781,8 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
 
-                return sValue;
+                return "";
             }
             catch (Exception exp)
             {
@@ -819,9 +794,8 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
 
-                return sValue;
+                return "";
             }
             catch (Exception exp)
             {
@@ -833,9 +807,8 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
 
-                return sValue;
+                return "";
             }
             catch (Exception exp)
             {
@@ -847,9 +820,8 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
 
-                return sValue;
+                return "";
             }
             catch (Exception exp)
             {
@@ -1021,9 +993,8 @@ namespace PaymentScreens
         {
             try
             {
-                IGlobalVariable objSessVar = null;
 
-                return objSessVar;
+                return null;
             }
             catch (Exception exp)
             {
@@ -1035,9 +1006,8 @@ namespace PaymentScreens
         {
             try
             {
-                IGlobalVariable objSessVar = null;
 
-                return objSessVar;
+                return null;
             }
             catch (Exception exp)
             {
@@ -1054,8 +1024,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1069,8 +1038,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1087,8 +1055,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1101,8 +1068,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1118,8 +1084,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1132,8 +1097,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1150,8 +1114,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1164,8 +1127,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1181,8 +1143,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1195,8 +1156,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1213,8 +1173,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1227,8 +1186,7 @@ namespace PaymentScreens
             sTargetURL = "";
             try
             {
-                bool bRetVal = true;
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1349,9 +1307,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1365,9 +1322,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1381,9 +1337,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1397,9 +1352,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1413,9 +1367,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1429,9 +1382,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1447,9 +1399,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1461,9 +1412,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1475,9 +1425,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1489,9 +1438,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1503,9 +1451,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1517,9 +1464,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1531,9 +1477,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1545,9 +1490,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1562,9 +1506,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1577,9 +1520,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1592,9 +1534,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1606,9 +1547,8 @@ namespace PaymentScreens
         {
             try
             {
-                bool returnValue = true;
 
-                return returnValue;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1621,9 +1561,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1637,9 +1576,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1653,9 +1591,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1669,9 +1606,8 @@ namespace PaymentScreens
 
             try
             {
-                bool result = true;
 
-                return result;
+                return true;
             }
             catch (Exception exp)
             {
@@ -1958,8 +1894,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception exp)
             {
@@ -1971,8 +1906,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception exp)
             {
@@ -1984,8 +1918,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception exp)
             {
@@ -2001,10 +1934,9 @@ namespace PaymentScreens
         {
             try
             {
-                bool bRetVal = true;
 
 
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -2017,10 +1949,9 @@ namespace PaymentScreens
         {
             try
             {
-                bool bRetVal = true;
 
 
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -2037,10 +1968,9 @@ namespace PaymentScreens
 
             try
             {
-                bool bRetVal = true;
 
 
-                return bRetVal;
+                return true;
             }
             catch (Exception exp)
             {
@@ -2087,20 +2017,17 @@ namespace PaymentScreens
         /// </summary>
         public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         /// <summary>
@@ -2109,44 +2036,37 @@ namespace PaymentScreens
         /// </summary>
         public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
 
@@ -2155,8 +2075,7 @@ namespace PaymentScreens
         /// </summary>
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         /// <summary>
@@ -2164,27 +2083,23 @@ namespace PaymentScreens
         /// </summary>
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
 
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool retValue = true;
-            return retValue;
+            return true;
         }
 
         #endregion
