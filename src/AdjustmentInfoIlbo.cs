@@ -17,11 +17,10 @@ namespace PaymentScreens
         {
             try
             {
-                IControl oControl = null;
 
                 // A null control tells the host that this hook supplies no control of its own for
                 // sControlID.
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -202,8 +201,7 @@ namespace PaymentScreens
             try
             {
 
-                string sDisContainerURL = "";
-                return sDisContainerURL;
+                return "";
 
             }
             catch (Exception ex)
@@ -646,9 +644,8 @@ namespace PaymentScreens
             try
             {
 
-                IControl oControl = null;
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -662,9 +659,8 @@ namespace PaymentScreens
             try
             {
 
-                IControl oControl = null;
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -678,9 +674,8 @@ namespace PaymentScreens
             try
             {
 
-                IControl oControl = null;
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -694,9 +689,8 @@ namespace PaymentScreens
             try
             {
 
-                IControl oControl = null;
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -713,9 +707,8 @@ namespace PaymentScreens
             try
             {
 
-                IControl oControl = null;
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -729,9 +722,8 @@ namespace PaymentScreens
             try
             {
 
-                IControl oControl = null;
 
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1998,8 +1990,7 @@ namespace PaymentScreens
             try
             {
 
-                string sDisContainerURL = "";
-                return sDisContainerURL;
+                return "";
 
             }
             catch (Exception ex)
@@ -2014,8 +2005,7 @@ namespace PaymentScreens
             try
             {
 
-                string sDisContainerURL = "";
-                return sDisContainerURL;
+                return "";
 
             }
             catch (Exception ex)
@@ -2029,8 +2019,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sDisContainerURL = "";
-                return sDisContainerURL;
+                return "";
             }
             catch (Exception ex_l)
             {
@@ -2100,7 +2089,7 @@ namespace PaymentScreens
                 // so this works only while a request with session state is in progress. If there
                 // is no HttpContext, no session, or no such entry, the resulting exception is
                 // swallowed below.
-                ISessionManager ISManager = (ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = ISManager.GetMessageObject();
                 // The method text goes in the third argument so the session message list shows
                 // which hook and which arguments failed. The empty fourth argument and the "5" are
