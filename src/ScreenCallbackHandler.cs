@@ -28,8 +28,7 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ret = null;
-                return ret;
+                return null;
             }
             catch (Exception e)
             {
@@ -102,8 +101,7 @@ namespace PaymentScreens
         {
             try
             {
-                IGlobalVariable ret = null;
-                return ret;
+                return null;
             }
             catch (Exception e)
             {
@@ -244,8 +242,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception e)
             {
@@ -331,21 +328,21 @@ namespace PaymentScreens
         /// <summary>
         /// Every GetControl_* variant returns null, so no control is supplied at any step.
         /// </summary>
-        public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID) { try { IControl ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
-        public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID) { try { IControl ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
-        public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID) { try { IControl ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
-        public IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID) { try { IControl ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
-        public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx) { try { IControl ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
-        public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref Exception exx) { try { IControl ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
+        public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
+        public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
+        public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
+        public IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
+        public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
+        public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref Exception exx) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message); throw new Exception(e.Message, e); } }
         /// <summary>
         /// Every GetDataItem_* variant returns an empty string.
         /// </summary>
-        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems) { try { string __temp_var = ""; return __temp_var; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
-        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems) { try { string __temp_var = ""; return __temp_var; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
-        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems) { try { string __temp_var = ""; return __temp_var; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
-        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems) { try { string __temp_var = ""; return __temp_var; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
-        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx) { try { string __temp_var = ""; return __temp_var; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
-        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref Exception exx) { try { string __temp_var = ""; return __temp_var; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref Exception exx) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message); throw new Exception(e.Message, e); } }
         /// <summary>
         /// Every GetDataItemInstances_* variant returns 1, which matches GetDataItemInstances.
         /// </summary>
@@ -369,8 +366,8 @@ namespace PaymentScreens
         /// These overloads are told apart from GetVariable(string) only by their ref parameters.
         /// Each returns null.
         /// </summary>
-        public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems) { try { IGlobalVariable ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message); throw new Exception(e.Message, e); } }
-        public IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems) { try { IGlobalVariable ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message); throw new Exception(e.Message, e); } }
+        public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message); throw new Exception(e.Message, e); } }
+        public IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message); throw new Exception(e.Message, e); } }
         /// <summary>
         /// Unlike the other hooks, the PerformTask_* members do not rethrow after recording the
         /// message. They return false, so a failure reaches the host only as that return value.
@@ -431,12 +428,12 @@ namespace PaymentScreens
         /// <summary>
         /// The GetContextValue_* variants return null, while GetContextValue returns true.
         /// </summary>
-        public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems) { try { object ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
-        public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems) { try { object ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
-        public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems) { try { object ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
-        public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems) { try { object ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
-        public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex) { try { object ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
-        public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref Exception ex) { try { object ret = null; return ret; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
+        public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
+        public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
+        public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
+        public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref Exception ex) { try { return null; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message); throw new Exception(e.Message, e); } }
         /// <summary>
         /// The SetContextValue_* variants leave the name and value unchanged.
         /// </summary>
@@ -465,9 +462,9 @@ namespace PaymentScreens
         /// <summary>
         /// Returns an empty string at each step, which matches GetDisplayURL.
         /// </summary>
-        public string GetDisplayURL_Start(ref string sTabName) { try { string sRetVal = ""; return sRetVal; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message); throw new Exception(e.Message, e); } }
-        public string GetDisplayURL_End(ref string sTabName) { try { string sRetVal = ""; return sRetVal; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message); throw new Exception(e.Message, e); } }
-        public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex) { try { string sRetVal = ""; return sRetVal; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDisplayURL_Start(ref string sTabName) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDisplayURL_End(ref string sTabName) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message); throw new Exception(e.Message, e); } }
+        public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex) { try { return ""; } catch (Exception e) { FillMessageObject("cdcnmodtcdmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message); throw new Exception(e.Message, e); } }
         /// <summary>
         /// Returns true, so the service call goes ahead. Failures are reported under ILBO0019.
         /// </summary>
