@@ -822,19 +822,14 @@ namespace PaymentScreens
             }
         }
 
-        /// <summary>
-        /// sValue is declared before the try so that a value set inside the try is what gets
-        /// returned.
-        /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = "";
             try
             {
                 
 
                 // An empty string is returned for every data item.
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -845,12 +840,11 @@ namespace PaymentScreens
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
                 
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -861,10 +855,9 @@ namespace PaymentScreens
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -875,12 +868,11 @@ namespace PaymentScreens
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
 
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -894,11 +886,10 @@ namespace PaymentScreens
         /// </summary>
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            string sValue = "";
             try
             {
                 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -909,11 +900,10 @@ namespace PaymentScreens
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string sValue = "";
             try
             {
                 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -923,15 +913,14 @@ namespace PaymentScreens
         }
 
         /// <summary>
-        /// The count starts at 1 so that, unchanged, the item is reported as a single instance.
+        /// Returns 1, so the item is reported as a single instance.
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long lInstanceCount = 1;
             try
             {
 
-                return lInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -942,11 +931,10 @@ namespace PaymentScreens
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long lInstanceCount = 1;
             try
             {
 
-                return lInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -957,11 +945,10 @@ namespace PaymentScreens
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long lInstanceCount = 1;
             try
             {
 
-                return lInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -972,11 +959,10 @@ namespace PaymentScreens
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long lInstanceCount = 1;
             try
             {
 
-                return lInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -989,11 +975,10 @@ namespace PaymentScreens
         /// </summary>
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            long lInstanceCount = 1;
             try
             {
                 
-                return lInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1004,11 +989,10 @@ namespace PaymentScreens
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            long lInstanceCount = 1;
             try
             {
                 
-                return lInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1792,16 +1776,15 @@ namespace PaymentScreens
         }
 
         /// <summary>
-        /// oContextValue stays null, so this hook supplies no value for any context name.
+        /// Returns null, so this hook supplies no value for any context name.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
             try
             {
-                object oContextValue = null;
                
                
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1814,10 +1797,9 @@ namespace PaymentScreens
         {
             try
             {
-                object oContextValue = null;
                 
                 
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1830,10 +1812,9 @@ namespace PaymentScreens
         {
             try
             {
-                object oContextValue = null;
                 
                
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1846,10 +1827,9 @@ namespace PaymentScreens
         {
             try
             {
-                object oContextValue = null;
                
 
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1866,10 +1846,9 @@ namespace PaymentScreens
         {
             try
             {
-                object oContextValue = null;
               
 
-                return oContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1882,10 +1861,9 @@ namespace PaymentScreens
         {
             try
             {
-                object oContextValue = null;
                
                 
-                return oContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
