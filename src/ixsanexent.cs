@@ -87,15 +87,10 @@ namespace PaymentScreens
 			}
 			catch (Exception e)
 			{
-                // Only the first slot of this array is filled. It holds the text passed to
-                // FillMessageObject.
-                string[] strParam = new string[5];
                 // If nodeScreenInfo is null, reading OuterXml throws a NullReferenceException
                 // inside this catch. The message is then never filed, and that exception
                 // propagates instead of the original one.
-                strParam[0] = "ep_ui_prf" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-				
-				FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ep_ui_prf" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				
 				throw new Exception(e.Message, e);
 			}// End of UpdateScreenData()
@@ -130,11 +125,8 @@ namespace PaymentScreens
 			}
 			catch (Exception e)
 			{
-                string[] strParam = new string[7];
                 
-				strParam[0] = "ep_ui_prf"+" : PerformTask(sControlID = \""+sControlID+"\",  sEventName = \""+sEventName+"\", sEventDetails = \""+sEventDetails+"\")";
-				
-				FillMessageObject(strParam[0], "ILBO0009", e.Message);
+				FillMessageObject("ep_ui_prf"+" : PerformTask(sControlID = \""+sControlID+"\",  sEventName = \""+sEventName+"\", sEventDetails = \""+sEventDetails+"\")", "ILBO0009", e.Message);
 				
 				throw new Exception(e.Message, e);				
 			}// End of PerformTask()
@@ -151,9 +143,7 @@ namespace PaymentScreens
 			}
 			catch (Exception e)
 			{
-                string[] strParam = new string[5];
-				strParam[0]="ep_ui_prf"+" : GetDataItemInstances(sLinkID = \""+sLinkID+"\", sDataItemName = \""+sDataItemName+"\")";
-				FillMessageObject(strParam[0], "ILBO0006", e.Message);
+				FillMessageObject("ep_ui_prf"+" : GetDataItemInstances(sLinkID = \""+sLinkID+"\", sDataItemName = \""+sDataItemName+"\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}// End of GetDataItemInstances()
 		}
@@ -227,11 +217,8 @@ namespace PaymentScreens
 			}
 			catch (Exception e)
 			{
-                string[] strParam = new string[5];
-				strParam[0] = "ep_ui_prf"+" : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml +"\")";
+				FillMessageObject("ep_ui_prf"+" : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml +"\")", "ILBO0016", e.Message);
 				
-				FillMessageObject(strParam[0], "ILBO0016", e.Message);
-							
 				throw new Exception(e.Message, e);
 			}// End of GetScreenData()
 		}
@@ -245,10 +232,7 @@ namespace PaymentScreens
 			}
 			catch (Exception e)
 			{
-                string[] strParam = new string[7];
-				strParam[0] = "ep_ui_prf"+" : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+ nodeScreenInfo.OuterXml +"\" )";
-				
-				FillMessageObject(strParam[0], "ILBO0017", e.Message);
+				FillMessageObject("ep_ui_prf"+" : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+ nodeScreenInfo.OuterXml +"\" )", "ILBO0017", e.Message);
 				
 				throw new Exception(e.Message, e);
 			}
@@ -1162,11 +1146,9 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
                 // As in the other screen-data catches, a null nodeScreenInfo makes this line throw
                 // before FillMessageObject runs, and the first exception is lost.
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }
 
@@ -1178,9 +1160,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }
         public virtual void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1190,9 +1170,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }
 
@@ -1203,9 +1181,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }	
 
@@ -1217,9 +1193,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }
 
@@ -1231,9 +1205,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }	
         public virtual void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1243,9 +1215,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }
 
@@ -1256,9 +1226,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0010", e.Message);
+                FillMessageObject("ixsanexent" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } }	
         #endregion	
@@ -1685,9 +1653,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0016", e.Message);
+                FillMessageObject("ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } }
 
@@ -1699,9 +1665,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0016", e.Message);
+                FillMessageObject("ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } }
         public virtual void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1712,9 +1676,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0016", e.Message);
+                FillMessageObject("ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } }
 
@@ -1726,9 +1688,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0016", e.Message);
+                FillMessageObject("ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } }	
         public virtual void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1739,9 +1699,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0016", e.Message);
+                FillMessageObject("ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } }
 
@@ -1753,9 +1711,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(strParam[0], "ILBO0016", e.Message);
+                FillMessageObject("ixsanexent" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } }	
         #endregion	
@@ -1774,11 +1730,9 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[7];
                 // With a null nodeScreenInfo this string cannot be built, so no message is filed
                 // and a NullReferenceException escapes in place of e.
-                strParam[0] = "ixsanexent" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(strParam[0], "ILBO0017", e.Message);
+                FillMessageObject("ixsanexent" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             } }
         public virtual void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
@@ -1790,9 +1744,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[7];
-                strParam[0] = "ixsanexent" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(strParam[0], "ILBO0017", e.Message);
+                FillMessageObject("ixsanexent" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             } }
         public virtual void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
@@ -1804,9 +1756,7 @@ namespace PaymentScreens
             }
             catch (Exception e)
             {
-                string[] strParam = new string[7];
-                strParam[0] = "ixsanexent" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(strParam[0], "ILBO0017", e.Message);
+                FillMessageObject("ixsanexent" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             } }	
         #endregion	
