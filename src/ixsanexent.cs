@@ -293,7 +293,7 @@ namespace PaymentScreens
 
         #region " Added Code for framework methods "
 
-        #region "Constuctor Methods"
+        #region "Constructor Methods"
 
       
         /// <summary>
