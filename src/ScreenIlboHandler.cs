@@ -1943,10 +1943,10 @@ namespace PaymentScreens
             }
         }
 
-        #region IContext Members
+        #region Asynchronous Members
 
         /// <summary>
-        /// The asynchronous IContext hooks return true with no try/catch and no message recording.
+        /// The asynchronous hooks return true with no try/catch and no message recording.
         /// Any code added to them that throws will propagate unwrapped, and nothing will reach the
         /// session message object.
         /// </summary>
