@@ -494,51 +494,44 @@ namespace PaymentScreens
         }
 
         /// <summary>
-        /// The asynchronous PerformTask and ExecuteService hooks start bRetVal at false and set it
-        /// to true as the last step of the try block. They do not record a message; they rethrow
-        /// with the original as InnerException.
+        /// The asynchronous PerformTask and ExecuteService hooks return true. They do not record a
+        /// message; they rethrow with the original as InnerException.
         /// </summary>
         public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         /// <summary>
         /// Receives the async result and returns true without reading it.
         /// </summary>
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         /// <summary>
         /// Receives bServiceResult by ref and leaves it unchanged, so the host's service outcome
@@ -546,165 +539,141 @@ namespace PaymentScreens
         /// </summary>
         public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         /// <summary>
         /// Returns true and leaves ex untouched.
         /// </summary>
         public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         /// <summary>
         /// Receives the async result by ref and leaves it unchanged.
         /// </summary>
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bRetVal = false;
             try
             {
-                bRetVal = true;
             }
             catch (Exception e)
             {
                 throw new Exception(e.Message, e);
             }
-            return bRetVal;
+            return true;
         }
 
     }
